@@ -10,6 +10,7 @@ using MonoDetour;
 
 using MonoDetour.Cil;
 using MonoDetour.DetourTypes;
+using DetourTypes = MonoDetour.DetourTypes;
 using MonoDetour.HookGen;
 using MonoDetour.Reflection.Unspeakable;
 using MonoMod.Utils;

@@ -24,7 +24,7 @@ namespace Md.UIManager
     static class _EmergencyReturnToMainMenu_d__221
     {
         /* UIManager.<EmergencyReturnToMainMenu>d__221 */
-        static class MoveNext
+        internal static class MoveNext
         {
             /// <summary>
             /// This runs on every MoveNext call, once per resumed step of the coroutine, not just
@@ -108,7 +108,7 @@ namespace Md.UIManager
     static class _FadeInCanvasGroup_d__276
     {
         /* UIManager.<FadeInCanvasGroup>d__276 */
-        static class MoveNext
+        internal static class MoveNext
         {
             public static MonoDetourHook Prefix(PrefixSignature hook, MonoDetourConfig? config = null, bool applyByDefault = true, MonoDetourManager? manager = null)
             {
@@ -157,7 +157,7 @@ namespace Md.UIManager
     static class _FadeInCanvasGroupAlpha_d__277
     {
         /* UIManager.<FadeInCanvasGroupAlpha>d__277 */
-        static class MoveNext
+        internal static class MoveNext
         {
             public static MonoDetourHook Prefix(PrefixSignature hook, MonoDetourConfig? config = null, bool applyByDefault = true, MonoDetourManager? manager = null)
             {
@@ -204,7 +204,7 @@ namespace Md.UIManager
     static class _FadeInSprite_d__280
     {
         /* UIManager.<FadeInSprite>d__280 */
-        static class MoveNext
+        internal static class MoveNext
         {
             public static MonoDetourHook Prefix(PrefixSignature hook, MonoDetourConfig? config = null, bool applyByDefault = true, MonoDetourManager? manager = null)
             {
@@ -251,7 +251,7 @@ namespace Md.UIManager
     static class _FadeOutCanvasGroup_d__278
     {
         /* UIManager.<FadeOutCanvasGroup>d__278 */
-        static class MoveNext
+        internal static class MoveNext
         {
             public static MonoDetourHook Prefix(PrefixSignature hook, MonoDetourConfig? config = null, bool applyByDefault = true, MonoDetourManager? manager = null)
             {
@@ -298,7 +298,7 @@ namespace Md.UIManager
     static class _FadeOutSprite_d__281
     {
         /* UIManager.<FadeOutSprite>d__281 */
-        static class MoveNext
+        internal static class MoveNext
         {
             public static MonoDetourHook Prefix(PrefixSignature hook, MonoDetourConfig? config = null, bool applyByDefault = true, MonoDetourManager? manager = null)
             {
@@ -345,7 +345,7 @@ namespace Md.UIManager
     static class _GoBackToSaveProfiles_d__224
     {
         /* UIManager.<GoBackToSaveProfiles>d__224 */
-        static class MoveNext
+        internal static class MoveNext
         {
             public static MonoDetourHook Prefix(PrefixSignature hook, MonoDetourConfig? config = null, bool applyByDefault = true, MonoDetourManager? manager = null)
             {
