@@ -30,7 +30,7 @@ internal static class _BeginSceneTransitionRoutine_d__239
 
             // Type.GetType returns null when the type is absent; this turns that into an exception
             // naming the type.
-            var targetType = System.Type.GetType(typeName)             ?? throw new System.Exception("Missing Type: 'GameManager+<BeginSceneTransitionRoutine>d__239'");
+            var targetType = System.Type.GetType(typeName) ?? throw new System.Exception("Missing Type: 'GameManager+<BeginSceneTransitionRoutine>d__239'");
 
             var result = targetType.GetMethod("MoveNext", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, System.Type.EmptyTypes, null);
 

@@ -27,7 +27,7 @@ internal static class _FadeSceneInWithDelay_d__266
 
             // A missing type raises a plain Exception here, while a missing MoveNext raises
             // MissingMethodException below.
-            var targetType = System.Type.GetType(typeName)             ?? throw new System.Exception("Missing Type: 'GameManager+<FadeSceneInWithDelay>d__266'");
+            var targetType = System.Type.GetType(typeName) ?? throw new System.Exception("Missing Type: 'GameManager+<FadeSceneInWithDelay>d__266'");
 
             var result = targetType.GetMethod("MoveNext", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, System.Type.EmptyTypes, null);
 

@@ -28,7 +28,7 @@ internal static class _FreezeMomentGC_d__469
         {
             const string typeName = "GameManager+<FreezeMomentGC>d__469, Assembly-CSharp";
 
-            var targetType = System.Type.GetType(typeName)             ?? throw new System.Exception("Missing Type: 'GameManager+<FreezeMomentGC>d__469'");
+            var targetType = System.Type.GetType(typeName) ?? throw new System.Exception("Missing Type: 'GameManager+<FreezeMomentGC>d__469'");
 
             // MoveNext must be a parameterless instance method declared on this type; an inherited
             // one does not count.

@@ -29,7 +29,7 @@ internal static class _FreezeMoment_d__468
             // only the calling one and mscorlib.
             const string typeName = "GameManager+<FreezeMoment>d__468, Assembly-CSharp";
 
-            var targetType = System.Type.GetType(typeName)             ?? throw new System.Exception("Missing Type: 'GameManager+<FreezeMoment>d__468'");
+            var targetType = System.Type.GetType(typeName) ?? throw new System.Exception("Missing Type: 'GameManager+<FreezeMoment>d__468'");
 
             var result = targetType.GetMethod("MoveNext", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, System.Type.EmptyTypes, null);
 

@@ -27,7 +27,7 @@ internal static class _LoadFirstScene_d__356
             // fails and the helper throws.
             const string typeName = "GameManager+<LoadFirstScene>d__356, Assembly-CSharp";
 
-            var targetType = System.Type.GetType(typeName)             ?? throw new System.Exception("Missing Type: 'GameManager+<LoadFirstScene>d__356'");
+            var targetType = System.Type.GetType(typeName) ?? throw new System.Exception("Missing Type: 'GameManager+<LoadFirstScene>d__356'");
 
             var result = targetType.GetMethod("MoveNext", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, System.Type.EmptyTypes, null);
 

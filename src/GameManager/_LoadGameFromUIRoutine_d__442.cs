@@ -28,7 +28,7 @@ internal static class _LoadGameFromUIRoutine_d__442
 
             // Type.GetType gives null rather than throwing when nothing matches; the ?? throw
             // keeps a null from reaching GetMethod.
-            var targetType = System.Type.GetType(typeName)             ?? throw new System.Exception("Missing Type: 'GameManager+<LoadGameFromUIRoutine>d__442'");
+            var targetType = System.Type.GetType(typeName) ?? throw new System.Exception("Missing Type: 'GameManager+<LoadGameFromUIRoutine>d__442'");
 
             var result = targetType.GetMethod("MoveNext", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, System.Type.EmptyTypes, null);
 

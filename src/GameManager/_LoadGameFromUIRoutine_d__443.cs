@@ -31,7 +31,7 @@ internal static class _LoadGameFromUIRoutine_d__443
         {
             const string typeName = "GameManager+<LoadGameFromUIRoutine>d__443, Assembly-CSharp";
 
-            var targetType = System.Type.GetType(typeName)             ?? throw new System.Exception("Missing Type: 'GameManager+<LoadGameFromUIRoutine>d__443'");
+            var targetType = System.Type.GetType(typeName) ?? throw new System.Exception("Missing Type: 'GameManager+<LoadGameFromUIRoutine>d__443'");
 
             var result = targetType.GetMethod("MoveNext", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, System.Type.EmptyTypes, null);
 

@@ -54,14 +54,14 @@ namespace Md.UIManager {
                 Type type = Type.GetType("UIManager+<GoToAchievementsMenu>d__212, Assembly-CSharp");
                 // Throwing here stops hook creation with the type name in the message, before any
                 // null target can reach MonoDetour.
-                if (!((object)type != null)) {
+                if (type is null) {
                     throw new Exception("Missing Type: 'UIManager+<GoToAchievementsMenu>d__212'");
                 }
                 // The empty type array picks the parameterless overload. DeclaredOnly keeps an
                 // inherited MoveNext from matching, and NonPublic lets a non-public MoveNext be
                 // found as well.
                 MethodInfo method = type.GetMethod("MoveNext", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null);
-                if (!((object)method != null)) {
+                if (method is null) {
                     // This is reached when the type exists but declares no parameterless instance
                     // MoveNext.
                     throw new MissingMethodException("UIManager+<GoToAchievementsMenu>d__212", "MoveNext");
@@ -107,11 +107,11 @@ namespace Md.UIManager {
             }
             public static MethodBase Target() {
                 Type type = Type.GetType("UIManager+<GoToAdvancedControllerMenu>d__204, Assembly-CSharp");
-                if (!((object)type != null)) {
+                if (type is null) {
                     throw new Exception("Missing Type: 'UIManager+<GoToAdvancedControllerMenu>d__204'");
                 }
                 MethodInfo method = type.GetMethod("MoveNext", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null);
-                if (!((object)method != null)) {
+                if (method is null) {
                     throw new MissingMethodException("UIManager+<GoToAdvancedControllerMenu>d__204", "MoveNext");
                 }
                 return method;
@@ -141,11 +141,11 @@ namespace Md.UIManager {
             }
             public static MethodBase Target() {
                 Type type = Type.GetType("UIManager+<GoToAdvancedVideoMenu>d__208, Assembly-CSharp");
-                if (!((object)type != null)) {
+                if (type is null) {
                     throw new Exception("Missing Type: 'UIManager+<GoToAdvancedVideoMenu>d__208'");
                 }
                 MethodInfo method = type.GetMethod("MoveNext", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null);
-                if (!((object)method != null)) {
+                if (method is null) {
                     throw new MissingMethodException("UIManager+<GoToAdvancedVideoMenu>d__208", "MoveNext");
                 }
                 return method;
@@ -175,11 +175,11 @@ namespace Md.UIManager {
             }
             public static MethodBase Target() {
                 Type type = Type.GetType("UIManager+<GoToAudioMenu>d__206, Assembly-CSharp");
-                if (!((object)type != null)) {
+                if (type is null) {
                     throw new Exception("Missing Type: 'UIManager+<GoToAudioMenu>d__206'");
                 }
                 MethodInfo method = type.GetMethod("MoveNext", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null);
-                if (!((object)method != null)) {
+                if (method is null) {
                     throw new MissingMethodException("UIManager+<GoToAudioMenu>d__206", "MoveNext");
                 }
                 return method;
@@ -209,11 +209,11 @@ namespace Md.UIManager {
             }
             public static MethodBase Target() {
                 Type type = Type.GetType("UIManager+<GoToBrightnessMenu>d__210, Assembly-CSharp");
-                if (!((object)type != null)) {
+                if (type is null) {
                     throw new Exception("Missing Type: 'UIManager+<GoToBrightnessMenu>d__210'");
                 }
                 MethodInfo method = type.GetMethod("MoveNext", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null);
-                if (!((object)method != null)) {
+                if (method is null) {
                     throw new MissingMethodException("UIManager+<GoToBrightnessMenu>d__210", "MoveNext");
                 }
                 return method;
@@ -243,11 +243,11 @@ namespace Md.UIManager {
             }
             public static MethodBase Target() {
                 Type type = Type.GetType("UIManager+<GoToControllerMenu>d__202, Assembly-CSharp");
-                if (!((object)type != null)) {
+                if (type is null) {
                     throw new Exception("Missing Type: 'UIManager+<GoToControllerMenu>d__202'");
                 }
                 MethodInfo method = type.GetMethod("MoveNext", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null);
-                if (!((object)method != null)) {
+                if (method is null) {
                     throw new MissingMethodException("UIManager+<GoToControllerMenu>d__202", "MoveNext");
                 }
                 return method;
@@ -277,11 +277,11 @@ namespace Md.UIManager {
             }
             public static MethodBase Target() {
                 Type type = Type.GetType("UIManager+<GoToEngageMenu>d__194, Assembly-CSharp");
-                if (!((object)type != null)) {
+                if (type is null) {
                     throw new Exception("Missing Type: 'UIManager+<GoToEngageMenu>d__194'");
                 }
                 MethodInfo method = type.GetMethod("MoveNext", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null);
-                if (!((object)method != null)) {
+                if (method is null) {
                     throw new MissingMethodException("UIManager+<GoToEngageMenu>d__194", "MoveNext");
                 }
                 return method;
@@ -311,11 +311,11 @@ namespace Md.UIManager {
             }
             public static MethodBase Target() {
                 Type type = Type.GetType("UIManager+<GoToExtrasContentMenu>d__214, Assembly-CSharp");
-                if (!((object)type != null)) {
+                if (type is null) {
                     throw new Exception("Missing Type: 'UIManager+<GoToExtrasContentMenu>d__214'");
                 }
                 MethodInfo method = type.GetMethod("MoveNext", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null);
-                if (!((object)method != null)) {
+                if (method is null) {
                     throw new MissingMethodException("UIManager+<GoToExtrasContentMenu>d__214", "MoveNext");
                 }
                 return method;
@@ -345,11 +345,11 @@ namespace Md.UIManager {
             }
             public static MethodBase Target() {
                 Type type = Type.GetType("UIManager+<GoToExtrasMenu>d__213, Assembly-CSharp");
-                if (!((object)type != null)) {
+                if (type is null) {
                     throw new Exception("Missing Type: 'UIManager+<GoToExtrasMenu>d__213'");
                 }
                 MethodInfo method = type.GetMethod("MoveNext", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null);
-                if (!((object)method != null)) {
+                if (method is null) {
                     throw new MissingMethodException("UIManager+<GoToExtrasMenu>d__213", "MoveNext");
                 }
                 return method;
@@ -379,11 +379,11 @@ namespace Md.UIManager {
             }
             public static MethodBase Target() {
                 Type type = Type.GetType("UIManager+<GoToGameOptionsMenu>d__211, Assembly-CSharp");
-                if (!((object)type != null)) {
+                if (type is null) {
                     throw new Exception("Missing Type: 'UIManager+<GoToGameOptionsMenu>d__211'");
                 }
                 MethodInfo method = type.GetMethod("MoveNext", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null);
-                if (!((object)method != null)) {
+                if (method is null) {
                     throw new MissingMethodException("UIManager+<GoToGameOptionsMenu>d__211", "MoveNext");
                 }
                 return method;
